@@ -1,4 +1,5 @@
-#!/bin/sh -e
+#!/bin/sh
+set -e
 dotnet build -o bin
 dll=$PWD/bin/Assembly-CSharp.dll
 cd "$(mktemp -d)"
