@@ -2,8 +2,6 @@
 /// Unity still calls the empty Start and Update methods on this component.
 /// </summary>
 public class EmptyBehaviour : UnityEngine.MonoBehaviour {
-    public EmptyBehaviour() {
-    }
     private void Start() {
     }
     private void Update() {

@@ -1,7 +1,5 @@
 public class takeScreenShot : UnityEngine.MonoBehaviour {
     private string resolution;
-    public takeScreenShot() {
-    }
     private void Start() {
     }
     private void Update() {
