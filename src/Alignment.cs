@@ -1,4 +1,4 @@
-public enum Alignment : int {
+public enum Alignment {
     /// <summary>
     /// Zero makes None the value of any unset Alignment field.
     /// </summary>
